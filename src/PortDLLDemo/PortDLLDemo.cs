@@ -37,11 +37,11 @@ namespace PortDLLDemo
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            // MAXPORT - 1 bounds both loops, so the list and the probe cover COM 1 to COM 7.
-            for (int i = 0; i < MAXPORT - 1; i++)
+            // MAXPORT bounds both loops, so the list and the probe cover COM 1 to COM 8.
+            for (int i = 0; i < MAXPORT; i++)
                 comboBoxPort.Items.Add("COM " + (i+1));
 
-            for (int i = 0; i < MAXPORT - 1; i++)
+            for (int i = 0; i < MAXPORT; i++)
                 if (open(i + 1))
                 {
                     comboBoxPort.SelectedIndex = i;
