@@ -1,6 +1,5 @@
 APP = src/PortDLLTest/bin/Debug/net48
 TESTS = tests/PortDLLDemo.Tests/bin/Debug/net48
-NATIVE = libport.so libkernel32.so PortDLLDemo.dll.config
 
 .PHONY: build test run
 
