@@ -35,9 +35,9 @@ int OPENCOM(const char *settings)
 
 void CLOSECOM(void) { com = 0; }
 
-void DTR(int b) { dtr = b != 0; }
-void RTS(int b) { rts = b != 0; }
-void TXD(int b) { txd = b != 0; }
+void DTR(int state) { dtr = state != 0; }
+void RTS(int state) { rts = state != 0; }
+void TXD(int state) { txd = state != 0; }
 
 int CTS(void) { return com && rts; }
 int DSR(void) { return com && dtr; }

@@ -10,21 +10,21 @@ namespace PortDLLDemo
     public class PortDLL
     {
         [DllImport("port.dll")]
-        public static extern bool OPENCOM(String A);
+        public static extern bool OPENCOM(String settings);
         [DllImport("port.dll")]
         public static extern void CLOSECOM();
         [DllImport("port.dll")]
-        public static extern void DTR(int B);
+        public static extern void DTR(int state);
         [DllImport("port.dll")]
-        public static extern void RTS(int B);
+        public static extern void RTS(int state);
         /// <summary>
         /// TXD, DTR and RTS take 1 to set a line and 0 to clear it, which is how setOutputs calls
         /// them.
         /// </summary>
         [DllImport("port.dll")]
-        public static extern void TXD(int B);
+        public static extern void TXD(int state);
         [DllImport("port.dll")]
-        public static extern void SENDBYTE(int B);
+        public static extern void SENDBYTE(int value);
         [DllImport("port.dll")]
         public static extern int READBYTE();
         [DllImport("port.dll")]
@@ -36,7 +36,7 @@ namespace PortDLLDemo
         [DllImport("port.dll")]
         public static extern bool DCD();
         [DllImport("port.dll")]
-        public static extern void DELAY(int B);
+        public static extern void DELAY(int milliseconds);
         [DllImport("port.dll")]
         public static extern void TIMEINIT();
         [DllImport("port.dll")]
@@ -46,9 +46,9 @@ namespace PortDLLDemo
         [DllImport("port.dll")]
         public static extern long TIMEREADUS();
         [DllImport("port.dll")]
-        public static extern void DELAYUS(long B);
+        public static extern void DELAYUS(long microseconds);
         [DllImport("port.dll")]
-        public static extern void REALTIME(Boolean B);
+        public static extern void REALTIME(Boolean on);
 
     }
 }
