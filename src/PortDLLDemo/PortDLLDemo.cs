@@ -211,8 +211,7 @@ namespace PortDLLDemo
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            AboutBox1 Aboutbox = new AboutBox1();
-            Aboutbox.ShowDialog();
+            new AboutBox1().ShowDialog();
         }
 
         private void checkBoxGenerateSignal_CheckedChanged(object sender, EventArgs e)
