@@ -16,4 +16,4 @@ test: build
 	xvfb-run -a dotnet test tests/PortDLLDemo.Tests --no-build
 
 run: build
-	MONO_IOMAP=all mono $(APP)/PortDLLTest.exe
+	mono $(APP)/PortDLLTest.exe
