@@ -6,11 +6,10 @@ TESTS = tests/PortDLLDemo.Tests/bin/Debug/net48
 build:
 	dotnet build src/PortDLLTest
 	dotnet build tests/PortDLLDemo.Tests
-	for dir in $(APP) $(TESTS); do \
-		gcc -shared -fPIC -O2 -o $$dir/libport.so stubs/port.c && \
-		gcc -shared -fPIC -O2 -o $$dir/libkernel32.so stubs/kernel32.c && \
-		cp stubs/PortDLLDemo.dll.config $$dir/ || exit 1; \
-	done
+	gcc -shared -fPIC -O2 -o $(APP)/libport.so stubs/port.c
+	gcc -shared -fPIC -O2 -o $(APP)/libkernel32.so stubs/kernel32.c
+	cp stubs/PortDLLDemo.dll.config $(APP)/
+	cp $(APP)/libport.so $(APP)/libkernel32.so $(APP)/PortDLLDemo.dll.config $(TESTS)/
 
 test: build
 	xvfb-run -a dotnet test tests/PortDLLDemo.Tests --no-build
